@@ -13,7 +13,7 @@ public class Telvinia: MonoBehaviour {
 
 	public virtual void FixedUpdate (){
 		// These lookups run every physics step and overwrite values set in the inspector.
-		player = GameObject.FindWithTag("Player").transform;
+		player = GameObject.FindWithTag("Player")?.transform ?? player;
 		PlayerCamera = GameObject.FindWithTag("MainCamera").GetComponent<Camera>();
 		Sound = GameObject.Find("Car").GetComponent<AudioSource>();
 	}

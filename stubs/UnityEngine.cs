@@ -31,5 +31,5 @@ public class GameObject {
 	public Component GetComponent (string type) => components.Find(c => c.GetType().Name == type);
 	public void SetActiveRecursively (bool state) => active = state;
 	public static GameObject Find (string name) => all.Find(o => o.name == name);
-	public static GameObject FindWithTag (string tag) => all.Find(o => o.tag == tag);
+	public static GameObject FindWithTag (string tag) => all.Find(o => o.active && o.tag == tag);
 }
