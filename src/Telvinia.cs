@@ -25,8 +25,8 @@ public class Telvinia: MonoBehaviour {
 			player.gameObject.active = false;
 			// The player rides parented to exitPoint, 1.5 units along its local negative x, so it
 			// moves with the car and reappears beside it when R is pressed.
-			player.parent = exitPoint.transform;
-			player.transform.localPosition = new Vector3(-1.5F,0,0);
+			player.parent = exitPoint;
+			player.localPosition = new Vector3(-1.5F,0,0);
 			(GameObject.Find("Car").GetComponent("RCCCarControllerV2")as MonoBehaviour).enabled = true;
 			CarCamera.enabled = true;
 			PlayerCamera.enabled = false;
@@ -35,8 +35,8 @@ public class Telvinia: MonoBehaviour {
 		}else if (CFInput.GetKey(KeyCode.R)){
 			player.gameObject.SetActiveRecursively(true);
 			player.gameObject.active = true;
-			player.transform.parent=null;
-			exitPoint.parent = car.transform;
+			player.parent=null;
+			exitPoint.parent = car;
 			(GameObject.Find("Car").GetComponent("RCCCarControllerV2")as MonoBehaviour).enabled = false;
 			PlayerCamera.enabled = true;
 			CarCamera.enabled = false;

@@ -9,7 +9,6 @@ public struct Vector3 {
 public class Collider {}
 public class Component {
 	public GameObject gameObject;
-	public Transform transform => gameObject.transform;
 	public bool enabled = true;
 }
 public class MonoBehaviour: Component {}
